@@ -3,14 +3,13 @@ namespace Infragistics.Documents.Parsing
     using System;
     using System.CodeDom.Compiler;
 
-    [GeneratedCode("Infragistics.Documents.Parsing.LanguageGenerator", "13.1.0.9000")]
     public sealed partial class VisualBasicLanguage : LanguageBase
     {
         private partial class VBIndentProvider : IndentProvider
         {
             private static bool IsBlockEndKeyword(Token t)
             {
-                if (t.TerminalSymbol.LanguageElement != LanguageElement.Keyword)
+                if (t.TerminalSymbol.LanguageElement != LanguageElement.KeywordToken)
                 {
                     return false;
                 }
