@@ -4,7 +4,6 @@ namespace Infragistics.Documents.Parsing
 {
     using System;
     using System.Buffers.Binary;
-    using System.Collections;
     using System.Collections.Generic;
     using System.Text.RegularExpressions;
     using Infragistics.Documents.Parsing.Rules;
@@ -73,7 +72,7 @@ namespace Infragistics.Documents.Parsing
             return this.symbolsByName.TryGetValue(name, out symbol) ? symbol : null;
         }
 
-        public Symbol SymbolFromId(int id)
+        internal Symbol SymbolFromId(int id)
         {
             Symbol symbol;
             return this.symbolsById.TryGetValue(id, out symbol) ? symbol : null;
@@ -86,7 +85,7 @@ namespace Infragistics.Documents.Parsing
         }
     }
 
-    public sealed class NonTerminalSymbolCollection : IEnumerable<NonTerminalSymbol>
+    public sealed class NonTerminalSymbolCollection
     {
         private readonly Grammar grammar;
         private readonly List<NonTerminalSymbol> symbols = new List<NonTerminalSymbol>();
@@ -120,16 +119,6 @@ namespace Infragistics.Documents.Parsing
             this.grammar.Register(symbol);
             this.symbols.Add(symbol);
             return symbol;
-        }
-
-        public IEnumerator<NonTerminalSymbol> GetEnumerator()
-        {
-            return this.symbols.GetEnumerator();
-        }
-
-        IEnumerator IEnumerable.GetEnumerator()
-        {
-            return this.GetEnumerator();
         }
     }
 

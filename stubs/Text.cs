@@ -71,7 +71,6 @@ namespace Infragistics.Documents.Parsing
 
         public TextSnapshot(LanguageBase language, string text)
         {
-            this.Language = language;
             this.Text = text;
             this.Lex(language.Grammar);
 
@@ -95,8 +94,6 @@ namespace Infragistics.Documents.Parsing
                 this.LineFromOffset(token.OverallOffset + token.Text.Length).Tokens.Add(token);
             }
         }
-
-        public LanguageBase Language { get; }
 
         public string Text { get; }
 
