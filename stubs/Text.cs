@@ -74,8 +74,8 @@ namespace Infragistics.Documents.Parsing
             this.Text = text;
             this.Lex(language.Grammar);
 
-            // A line runs from its start through its line break; the tokens of a line begin with
-            // the line break that ends the line before it.
+            // A line runs from its start through its line break, and holds the tokens that start in
+            // it.
             this.lineStarts.Add(0);
             for (int i = 0; i < text.Length; i++)
             {
@@ -91,7 +91,7 @@ namespace Infragistics.Documents.Parsing
             }
             foreach (Token token in this.tokens)
             {
-                this.LineFromOffset(token.OverallOffset + token.Text.Length).Tokens.Add(token);
+                this.LineFromOffset(token.OverallOffset).Tokens.Add(token);
             }
         }
 

@@ -890,10 +890,9 @@ namespace Infragistics.Documents.Parsing
                         0 == string.Compare(EndKeyword, GetPreviousTokenKeyword(token, line), StringComparison.InvariantCultureIgnoreCase))
                     {
                         var index = line.IndexOf(token);
-                        // The token two places back is examined only when the index is above 2,
-                        // that is with at least three tokens before "Select" on the line.
-                        // Otherwise the level stays 1.
-                        if (index > 2)
+                        // The token two places back, "End" past the whitespace, is examined
+                        // only when the line holds it. Otherwise the level stays 1.
+                        if (index >= 2)
                         {
                             var previous = line.GetTokenAtIndex(index - 2, true);
                             if (!this.IsFirstRelatedStatementAfterSelect(previous, line))
