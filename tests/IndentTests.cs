@@ -91,6 +91,9 @@ public class IndentTests
             Function B() As Integer
             Event C()
         End Interface
+        Sub D()
+            Return
+        End Sub
         """)]
     [InlineData("""
         Class C

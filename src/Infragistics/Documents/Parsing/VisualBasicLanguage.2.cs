@@ -1074,8 +1074,9 @@ namespace Infragistics.Documents.Parsing
 
             /// <summary>
             /// Finds the nearest earlier significant keyword that has an "End" form and reports
-            /// whether it is "Interface". "Event", "Function", "Property" and "Sub" are skipped,
-            /// since they can be members of the interface itself.
+            /// whether it is "Interface" opening a block, not that of "End Interface". "Event",
+            /// "Function", "Property" and "Sub" are skipped, since they can be members of the
+            /// interface itself.
             /// </summary>
             private bool IsInsideInterfaceBlock(Token token, SnapshotLineInfo line)
             {
@@ -1104,7 +1105,8 @@ namespace Infragistics.Documents.Parsing
                 // token is treated as outside an interface.
                 if (result != null)
                 {
-                    return 0 == string.Compare(result.Value.Text, InterfaceKeyword, StringComparison.InvariantCultureIgnoreCase);
+                    return 0 == string.Compare(result.Value.Text, InterfaceKeyword, StringComparison.InvariantCultureIgnoreCase) &&
+                           0 != string.Compare(EndKeyword, GetPreviousTokenKeyword(result.Value, line), KeywordComparer);
                 }
 
                 return false;
