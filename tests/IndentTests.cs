@@ -124,6 +124,26 @@ public class IndentTests
     }
 
     [Fact]
+    public void ExitAndContinueOpenNoBlock()
+    {
+        AssertIndented("""
+            Sub M()
+                Do
+                    Continue Do
+                    Exit Do
+                Loop
+                Select Case x
+                    Case 1
+                        Exit Select
+                    Case 2
+                        Exit Select
+                End Select
+                Exit Sub
+            End Sub
+            """);
+    }
+
+    [Fact]
     public void RegionsOpenBlocksAndOtherDirectivesDoNot()
     {
         AssertIndented("""

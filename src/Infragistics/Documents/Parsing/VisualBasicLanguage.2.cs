@@ -723,12 +723,14 @@ namespace Infragistics.Documents.Parsing
             const string CaseKeyword = "case";
             const string CatchKeyword = "catch";
             const string ClassKeyword = "class";
+            const string ContinueKeyword = "continue";
             const string DoKeyword = "do";
             const string ElseKeyword = "else";
             const string ElseIfKeyword = "elseif";
             const string EndKeyword = "end";
             const string EnumKeyword = "enum";
             const string EventKeyword = "event";
+            const string ExitKeyword = "exit";
             const string FinallyKeyword = "finally";
             const string ForKeyword = "for";
             const string FunctionKeyword = "function";
@@ -763,6 +765,15 @@ namespace Infragistics.Documents.Parsing
                 if (symbol.LanguageElement == LanguageElement.KeywordToken)
                 {
                     string text = token.Text;
+                    // The keyword of "Exit X" or "Continue X" leaves or repeats a block and opens
+                    // none.
+                    switch (GetPreviousTokenKeyword(token, line).ToLowerInvariant())
+                    {
+                        case ContinueKeyword:
+                        case ExitKeyword:
+                            return false;
+                    }
+
                     switch (text.ToLowerInvariant())
                     {
                         case CaseKeyword:
@@ -988,10 +999,10 @@ namespace Infragistics.Documents.Parsing
 
             /// <summary>
             /// Walks backwards over keyword tokens only, ignoring every other token, to decide
-            /// whether the token is the first statement after a Select. Reaching "Select" gives
-            /// true. "End", or any keyword that begins or ends an indent block, gives false. A
-            /// "Case" gives true only when it is the "Case" of "Select Case". Offset 0, or running
-            /// out of tokens, gives false.
+            /// whether the token is the first statement after a Select. Reaching "Select", other
+            /// than that of "Exit Select", gives true. "End", or any keyword that begins or ends an
+            /// indent block, gives false. A "Case" gives true only when it is the "Case" of
+            /// "Select Case". Offset 0, or running out of tokens, gives false.
             /// </summary>
             private bool IsFirstRelatedStatementAfterSelect(Token token, SnapshotLineInfo line)
             {
@@ -1015,7 +1026,12 @@ namespace Infragistics.Documents.Parsing
                                     case EndKeyword:
                                         return false;
                                     case SelectKeyword:
-                                        return true;
+                                        if (0 != string.Compare(ExitKeyword, GetPreviousTokenKeyword(preceedingToken, line), KeywordComparer))
+                                        {
+                                            return true;
+                                        }
+
+                                        break;
                                 }
 
                                 // The nested checks get the line looked up from the preceding
