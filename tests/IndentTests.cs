@@ -47,6 +47,7 @@ public class IndentTests
     [Theory]
     [InlineData("if IF Ifx", "IfKeyword[if] IfKeyword[IF] IdentifierToken[Ifx]")]
     [InlineData("s = \"a\"\"b\"", "IdentifierToken[s] EqualsToken[=] StringLiteralStart[\"] StringLiteralContent[a\"\"b] StringLiteralEnd[\"]")]
+    [InlineData("s = \"a\nIf", "IdentifierToken[s] EqualsToken[=] StringLiteralStart[\"] StringLiteralContent[a] LineTerminatorToken[\\n] IfKeyword[If]")]
     [InlineData("\"x\"c", "StringLiteralStart[\"] StringLiteralContent[x] CharacterLiteralEnd[\"c]")]
     [InlineData("x ' note\nREM more\ny", "IdentifierToken[x] SingleLineComment[' note] LineTerminatorToken[\\n] SingleLineComment[REM more] LineTerminatorToken[\\n] IdentifierToken[y]")]
     [InlineData("a _\r\nb", "IdentifierToken[a] LineContinuationToken[_] NewLineToken[\\r\\n] IdentifierToken[b]")]

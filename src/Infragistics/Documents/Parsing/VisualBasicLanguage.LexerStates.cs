@@ -115,7 +115,7 @@ namespace Infragistics.Documents.Parsing
 			grammar.AddTerminalSymbol(SymbolNames.NewLineToken,			3, lineBreak, LanguageElement.NewLineToken, lineContinuation).NextState = code;
 			grammar.AddTerminalSymbol(SymbolNames.LineContinuationToken,	4, @"_(?=[ \t]*(\r|\n|$))", LanguageElement.StatementDelimiterToken, code).NextState = lineContinuation;
 			grammar.AddTerminalSymbol(SymbolNames.SingleLineComment,	5, @"('|(?i:REM)\b)[^\r\n]*", LanguageElement.CommentToken, code);
-			grammar.AddTerminalSymbol(SymbolNames.LineTerminatorToken,	6, lineBreak, LanguageElement.StatementDelimiterToken, code, preprocessorIf, preprocessorConst, preprocessorLabel, preprocessorLabelText).NextState = code;
+			grammar.AddTerminalSymbol(SymbolNames.LineTerminatorToken,	6, lineBreak, LanguageElement.StatementDelimiterToken, code, stringLiteral, preprocessorIf, preprocessorConst, preprocessorLabel, preprocessorLabelText).NextState = code;
 			#endregion // Lines and whitespace
 
 			#region Keywords and operators
@@ -139,6 +139,7 @@ namespace Infragistics.Documents.Parsing
 			grammar.AddTerminalSymbol(SymbolNames.IntegerLiteralToken,		230, @"(?i:(\d+|&H[0-9A-F]+|&O[0-7]+|&B[01]+)(US|UI|UL|S|I|L|%|&)?)", LanguageElement.LiteralToken, code);
 			grammar.AddTerminalSymbol(SymbolNames.DateLiteralToken,			244, @"#[ \t]*\d[^#\r\n]*#", LanguageElement.LiteralToken, code);
 			// A string's quotes and text are tokens of their own; "" inside it stands for one quote.
+			// A line break ends a string left open.
 			grammar.AddTerminalSymbol(SymbolNames.StringLiteralStart,		249, "\"", LanguageElement.LiteralToken, code).NextState = stringLiteral;
 			grammar.AddTerminalSymbol(SymbolNames.StringLiteralContent,		246, "([^\"\\r\\n]|\"\")+", LanguageElement.LiteralToken, stringLiteral);
 			grammar.AddTerminalSymbol(SymbolNames.StringLiteralEnd,			247, "\"", LanguageElement.LiteralToken, stringLiteral).NextState = code;
