@@ -78,6 +78,13 @@ public class IndentTests
         """)]
     [InlineData("""
         Select Case x
+            Case 1
+                Select Case y
+                    Case 2
+                End Select
+            Case 3
+                Select Case y
+                End Select
         End Select
         """)]
     public void CaseOpensABlockUnlessItFollowsSelect(string expected)
