@@ -1001,8 +1001,8 @@ namespace Infragistics.Documents.Parsing
             /// Walks backwards over keyword tokens only, ignoring every other token, to decide
             /// whether the token is the first statement after a Select. Reaching "Select", other
             /// than that of "End Select" or "Exit Select", gives true. "End", or any keyword that
-            /// begins or ends an indent block, gives false. A "Case" gives true only when it is the "Case" of
-            /// "Select Case". Offset 0, or running out of tokens, gives false.
+            /// begins or ends an indent block, gives false. A "Case" gives true only when it is the
+            /// "Case" of "Select Case". Offset 0, or running out of tokens, gives false.
             /// </summary>
             private bool IsFirstRelatedStatementAfterSelect(Token token, SnapshotLineInfo line)
             {
@@ -1026,11 +1026,9 @@ namespace Infragistics.Documents.Parsing
                                     case EndKeyword:
                                         return false;
                                     case SelectKeyword:
-                                        // The "Select" of "End Select" or "Exit Select" starts
-                                        // nothing, and goes on to the checks below.
-                                        var keywordBeforeSelect = GetPreviousTokenKeyword(preceedingToken, line);
-                                        if (0 != string.Compare(EndKeyword, keywordBeforeSelect, KeywordComparer) &&
-                                            0 != string.Compare(ExitKeyword, keywordBeforeSelect, KeywordComparer))
+                                        // Only a "Select" that opens a block starts one; that of
+                                        // "End Select" or "Exit Select" goes on to the checks below.
+                                        if (this.DoesTokenBeginIndentBlock(preceedingToken, line.Snapshot.LineFromOffset(preceedingToken.OverallOffset + 1)))
                                         {
                                             return true;
                                         }
