@@ -1,5 +1,3 @@
-using Infragistics.Shared;
-
 internal class AssemblyRef
 {
 	/// <summary>

@@ -1,6 +1,5 @@
 namespace Infragistics.Documents
 {
-    using System;
     using System.Runtime.InteropServices;
 
     /// <summary>

@@ -1,6 +1,5 @@
 namespace Infragistics.Shared
 {
-    using System;
     using System.ComponentModel;
 
     /// <summary>

@@ -1,8 +1,5 @@
 namespace Infragistics.Documents.Parsing
 {
-    using System;
-    using System.CodeDom.Compiler;
-
     public sealed partial class VisualBasicLanguage : LanguageBase
     {
         private partial class VBIndentProvider : IndentProvider

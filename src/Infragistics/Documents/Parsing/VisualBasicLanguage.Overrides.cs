@@ -1,8 +1,4 @@
 using System;
-using System.CodeDom.Compiler;
-using System.Text;
-
-using SuppressMessage = System.Diagnostics.CodeAnalysis.SuppressMessageAttribute;
 
 // Disable warning for no XML documentation.
 #pragma warning disable 1591

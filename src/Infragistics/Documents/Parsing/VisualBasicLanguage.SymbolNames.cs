@@ -1,7 +1,5 @@
 namespace Infragistics.Documents.Parsing
 {
-    using System;
-
     public sealed partial class VisualBasicLanguage : LanguageBase
     {
         /// <summary>

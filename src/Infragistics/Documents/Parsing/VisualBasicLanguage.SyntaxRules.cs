@@ -1,7 +1,3 @@
-using System.CodeDom.Compiler;
-using Infragistics.Documents.Parsing.Rules;
-using Infragistics.Documents.Parsing.State;
-
 namespace Infragistics.Documents.Parsing
 {
 	/// <summary>
