@@ -1,7 +1,7 @@
 internal class AssemblyRef
 {
 	/// <summary>
-	/// Must match the resource base name passed to the loader in SR, or every lookup finds nothing.
+	/// The base name the string resources are embedded under; SR opens it.
 	/// </summary>
 	public const string BaseResourceName = "Infragistics.Documents.Parsing.strings.VisualBasic";
 

@@ -1,6 +1,5 @@
 namespace Infragistics.Shared
 {
-    using System;
     using System.Globalization;
     using System.Resources;
 
@@ -13,27 +12,23 @@ namespace Infragistics.Shared
         {
             // The base name list is split on ';' and empty entries are skipped, so a trailing or
             // doubled separator adds no manager.
-            string[] strArray = "Infragistics.Documents.Parsing.strings.VisualBasic".Split(new char[] { ';' });
+            string[] baseNames = AssemblyRef.BaseResourceName.Split(new char[] { ';' });
             int capacity = 0;
-            foreach (string str in strArray)
+            foreach (string baseName in baseNames)
             {
-                if ((str != null) && (str.Length > 0))
+                if ((baseName != null) && (baseName.Length > 0))
                 {
                     capacity++;
                 }
             }
             this.resources = new ResourceManager[capacity];
+            System.Reflection.Assembly currentAssembly = base.GetType().Assembly;
+            int index = 0;
+            foreach (string baseName in baseNames)
             {
-                System.Reflection.Assembly currentAssembly = base.GetType().Assembly;
+                if ((baseName != null) && (baseName.Length > 0))
                 {
-                    int index = 0;
-                    foreach (string str in strArray)
-                    {
-                        if ((str != null) && (str.Length > 0))
-                        {
-                            this.resources[index++] = new ResourceManager(str, currentAssembly);
-                        }
-                    }
+                    this.resources[index++] = new ResourceManager(baseName, currentAssembly);
                 }
             }
         }
@@ -43,8 +38,7 @@ namespace Infragistics.Shared
             // build only one loader.
             if (loader == null)
             {
-                Type type = typeof(SR);
-                lock (type)
+                lock (typeof(SR))
                 {
                     if (loader == null)
                     {
@@ -176,10 +170,10 @@ namespace Infragistics.Shared
         {
             foreach (ResourceManager manager in this.resources)
             {
-                object obj2 = manager.GetObject(name, culture);
-                if (obj2 != null)
+                object obj = manager.GetObject(name, culture);
+                if (obj != null)
                 {
-                    return obj2;
+                    return obj;
                 }
             }
             return null;
