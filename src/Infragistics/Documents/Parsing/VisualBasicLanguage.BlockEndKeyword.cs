@@ -11,13 +11,10 @@ namespace Infragistics.Documents.Parsing
                     return false;
                 }
                 string text = t.Text;
-                string strA = text.ToLowerInvariant();
-                if (strA != null)
+                string lowerText = text.ToLowerInvariant();
+                if (lowerText == EventKeyword || lowerText == FunctionKeyword || lowerText == PropertyKeyword || lowerText == SubKeyword)
                 {
-                    if (((strA == EventKeyword) || (strA == FunctionKeyword)) || ((strA == PropertyKeyword) || (strA == SubKeyword)))
-                    {
-                        return false;
-                    }
+                    return false;
                 }
                 return IsEndableKeyword(text);
             }

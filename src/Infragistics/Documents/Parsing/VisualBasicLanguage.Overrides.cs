@@ -757,8 +757,7 @@ namespace Infragistics.Documents.Parsing
 
             protected override bool DoesTokenBeginIndentBlock(Token token, SnapshotLineInfo line)
             {
-                TerminalSymbol symbol = token.TerminalSymbol;
-                if (symbol.LanguageElement == LanguageElement.KeywordToken)
+                if (token.TerminalSymbol.LanguageElement == LanguageElement.KeywordToken)
                 {
                     string text = token.Text;
                     // The keyword of "Exit X" or "Continue X" leaves or repeats a block and opens
@@ -776,7 +775,7 @@ namespace Infragistics.Documents.Parsing
                             // "Case" opens a block except when it follows "Select". "Select"
                             // itself opens one through IsEndableKeyword, since no "End" precedes
                             // it.
-                            return 0 != string.Compare(SelectKeyword, GetPreviousTokenKeyword(token, line), StringComparison.InvariantCultureIgnoreCase);
+                            return 0 != string.Compare(SelectKeyword, GetPreviousTokenKeyword(token, line), KeywordComparer);
                         case CatchKeyword:
                         case DoKeyword:
                         case ElseKeyword:
@@ -821,7 +820,7 @@ namespace Infragistics.Documents.Parsing
                     // it, so "If" opens one and the "If" of "End If" does not.
                     if (IsEndableKeyword(text))
                     {
-                        return 0 != string.Compare(EndKeyword, GetPreviousTokenKeyword(token, line), StringComparison.InvariantCultureIgnoreCase);
+                        return 0 != string.Compare(EndKeyword, GetPreviousTokenKeyword(token, line), KeywordComparer);
                     }
                 }
 
@@ -830,8 +829,7 @@ namespace Infragistics.Documents.Parsing
 
             protected override bool DoesTokenEndIndentBlock(Token token, SnapshotLineInfo line)
             {
-                TerminalSymbol symbol = token.TerminalSymbol;
-                if (symbol.LanguageElement == LanguageElement.KeywordToken)
+                if (token.TerminalSymbol.LanguageElement == LanguageElement.KeywordToken)
                 {
                     string text = token.Text;
                     switch (text.ToLowerInvariant())
@@ -889,12 +887,10 @@ namespace Infragistics.Documents.Parsing
             /// </summary>
             protected override int GetOutdentLevel(Token token, SnapshotLineInfo line)
             {
-                TerminalSymbol symbol = token.TerminalSymbol;
-                if (symbol.LanguageElement == LanguageElement.KeywordToken)
+                if (token.TerminalSymbol.LanguageElement == LanguageElement.KeywordToken)
                 {
-                    string text = token.Text;
-                    if (0 == string.Compare(text, SelectKeyword, KeywordComparer) &&
-                        0 == string.Compare(EndKeyword, GetPreviousTokenKeyword(token, line), StringComparison.InvariantCultureIgnoreCase))
+                    if (0 == string.Compare(token.Text, SelectKeyword, KeywordComparer) &&
+                        0 == string.Compare(EndKeyword, GetPreviousTokenKeyword(token, line), KeywordComparer))
                     {
                         var index = line.IndexOf(token);
                         // The token two places back, "End" past the whitespace, is examined
@@ -918,7 +914,7 @@ namespace Infragistics.Documents.Parsing
             /// </summary>
             protected override bool IsEndRegionTokenText(string text)
             {
-                return 0 == string.Compare(text, HashEndKeyword, StringComparison.InvariantCultureIgnoreCase);
+                return 0 == string.Compare(text, HashEndKeyword, KeywordComparer);
             }
 
             public override bool? IsSignificantForIndent(Token token)
@@ -933,7 +929,7 @@ namespace Infragistics.Documents.Parsing
 
             protected override bool IsRegionTokenText(string text)
             {
-                return 0 == string.Compare(text, HashRegionKeyword, StringComparison.InvariantCultureIgnoreCase);
+                return 0 == string.Compare(text, HashRegionKeyword, KeywordComparer);
             }
 
             protected override char PreProcessorPrefix
@@ -1008,8 +1004,7 @@ namespace Infragistics.Documents.Parsing
                 {
                     foreach (var preceedingToken in line.Snapshot.GetTokens(offset - 1, null, reverse: true, skipDisabled: true))
                     {
-                        var symbol = preceedingToken.TerminalSymbol;
-                        switch (symbol.LanguageElement)
+                        switch (preceedingToken.TerminalSymbol.LanguageElement)
                         {
                             case LanguageElement.KeywordToken:
                                 // "case" is settled here, before the indent checks below. So those
@@ -1018,7 +1013,7 @@ namespace Infragistics.Documents.Parsing
                                 switch (preceedingToken.Text.ToLowerInvariant())
                                 {
                                     case CaseKeyword:
-                                        return 0 == string.Compare(SelectKeyword, GetPreviousTokenKeyword(preceedingToken, line.Snapshot.LineFromOffset(preceedingToken.OverallOffset + 1)), StringComparison.InvariantCultureIgnoreCase);
+                                        return 0 == string.Compare(SelectKeyword, GetPreviousTokenKeyword(preceedingToken, line.Snapshot.LineFromOffset(preceedingToken.OverallOffset + 1)), KeywordComparer);
                                     case EndKeyword:
                                         return false;
                                     case SelectKeyword:
@@ -1034,9 +1029,9 @@ namespace Infragistics.Documents.Parsing
 
                                 // The nested checks get the line looked up from the preceding
                                 // token's own offset, not the line of the original token.
-                                var nextLine = line.Snapshot.LineFromOffset(preceedingToken.OverallOffset + 1);
-                                if (this.DoesTokenBeginIndentBlock(preceedingToken, nextLine) ||
-                                    this.DoesTokenEndIndentBlock(preceedingToken, nextLine))
+                                var precedingLine = line.Snapshot.LineFromOffset(preceedingToken.OverallOffset + 1);
+                                if (this.DoesTokenBeginIndentBlock(preceedingToken, precedingLine) ||
+                                    this.DoesTokenEndIndentBlock(preceedingToken, precedingLine))
                                 {
                                     return false;
                                 }
@@ -1119,7 +1114,7 @@ namespace Infragistics.Documents.Parsing
                 // token is treated as outside an interface.
                 if (result != null)
                 {
-                    return 0 == string.Compare(result.Value.Text, InterfaceKeyword, StringComparison.InvariantCultureIgnoreCase) &&
+                    return 0 == string.Compare(result.Value.Text, InterfaceKeyword, KeywordComparer) &&
                            0 != string.Compare(EndKeyword, GetPreviousTokenKeyword(result.Value, line), KeywordComparer);
                 }
 
