@@ -629,14 +629,14 @@ namespace Infragistics.Documents.Parsing
             // ambiguities.
             base.OnGlobalAmbiguityDetected(context);
 
-            var resolvedAmbiguity1 = context.SubTreeRoot1.Symbol as NonTerminalSymbol;
-            if (resolvedAmbiguity1 != null)
+            var firstSymbol = context.SubTreeRoot1.Symbol as NonTerminalSymbol;
+            if (firstSymbol != null)
             {
                 // Applies only when the first subtree's symbol is _variableDeclarators or a
                 // repetition directly under it; the second subtree's symbol is not examined. Every
                 // other ambiguity keeps whatever the base call chose.
-                if (resolvedAmbiguity1.Name == "_variableDeclarators" ||
-                    (resolvedAmbiguity1.IsRepetition && resolvedAmbiguity1.Parent.Name == "_variableDeclarators"))
+                if (firstSymbol.Name == "_variableDeclarators" ||
+                    (firstSymbol.IsRepetition && firstSymbol.Parent.Name == "_variableDeclarators"))
                 {
                     // Prefer the subtree with the smaller or equal number of children.
                     if (context.SubTreeRoot1.ChildCount <= context.SubTreeRoot2.ChildCount)
