@@ -760,9 +760,10 @@ namespace Infragistics.Documents.Parsing
                 if (token.TerminalSymbol.LanguageElement == LanguageElement.KeywordToken)
                 {
                     string text = token.Text;
+                    string previousKeyword = GetPreviousTokenKeyword(token, line);
                     // The keyword of "Exit X" or "Continue X" leaves or repeats a block and opens
                     // none.
-                    switch (GetPreviousTokenKeyword(token, line).ToLowerInvariant())
+                    switch (previousKeyword.ToLowerInvariant())
                     {
                         case ContinueKeyword:
                         case ExitKeyword:
@@ -775,7 +776,7 @@ namespace Infragistics.Documents.Parsing
                             // "Case" opens a block except when it follows "Select". "Select"
                             // itself opens one through IsEndableKeyword, since no "End" precedes
                             // it.
-                            return 0 != string.Compare(SelectKeyword, GetPreviousTokenKeyword(token, line), KeywordComparer);
+                            return 0 != string.Compare(SelectKeyword, previousKeyword, KeywordComparer);
                         case CatchKeyword:
                         case DoKeyword:
                         case ElseKeyword:
@@ -805,7 +806,7 @@ namespace Infragistics.Documents.Parsing
                         case WhileKeyword:
                             // "While" opens a block only as a statement of its own. After "Do",
                             // "Loop" or "End" it belongs to that statement and opens nothing.
-                            switch (GetPreviousTokenKeyword(token, line).ToLowerInvariant())
+                            switch (previousKeyword.ToLowerInvariant())
                             {
                                 case DoKeyword:
                                 case EndKeyword:
@@ -820,7 +821,7 @@ namespace Infragistics.Documents.Parsing
                     // it, so "If" opens one and the "If" of "End If" does not.
                     if (IsEndableKeyword(text))
                     {
-                        return 0 != string.Compare(EndKeyword, GetPreviousTokenKeyword(token, line), KeywordComparer);
+                        return 0 != string.Compare(EndKeyword, previousKeyword, KeywordComparer);
                     }
                 }
 
@@ -1007,19 +1008,22 @@ namespace Infragistics.Documents.Parsing
                         switch (preceedingToken.TerminalSymbol.LanguageElement)
                         {
                             case LanguageElement.KeywordToken:
+                                // The nested checks get the line looked up from the preceding
+                                // token's own offset, not the line of the original token.
+                                var precedingLine = line.Snapshot.LineFromOffset(preceedingToken.OverallOffset + 1);
                                 // "case" is settled here, before the indent checks below. So those
                                 // checks never see a "case" token, and DoesTokenEndIndentBlock
                                 // never calls back into this method from here.
                                 switch (preceedingToken.Text.ToLowerInvariant())
                                 {
                                     case CaseKeyword:
-                                        return 0 == string.Compare(SelectKeyword, GetPreviousTokenKeyword(preceedingToken, line.Snapshot.LineFromOffset(preceedingToken.OverallOffset + 1)), KeywordComparer);
+                                        return 0 == string.Compare(SelectKeyword, GetPreviousTokenKeyword(preceedingToken, precedingLine), KeywordComparer);
                                     case EndKeyword:
                                         return false;
                                     case SelectKeyword:
                                         // Only a "Select" that opens a block starts one; that of
                                         // "End Select" or "Exit Select" goes on to the checks below.
-                                        if (this.DoesTokenBeginIndentBlock(preceedingToken, line.Snapshot.LineFromOffset(preceedingToken.OverallOffset + 1)))
+                                        if (this.DoesTokenBeginIndentBlock(preceedingToken, precedingLine))
                                         {
                                             return true;
                                         }
@@ -1027,9 +1031,6 @@ namespace Infragistics.Documents.Parsing
                                         break;
                                 }
 
-                                // The nested checks get the line looked up from the preceding
-                                // token's own offset, not the line of the original token.
-                                var precedingLine = line.Snapshot.LineFromOffset(preceedingToken.OverallOffset + 1);
                                 if (this.DoesTokenBeginIndentBlock(preceedingToken, precedingLine) ||
                                     this.DoesTokenEndIndentBlock(preceedingToken, precedingLine))
                                 {
